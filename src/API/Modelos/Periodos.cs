@@ -1,0 +1,8 @@
+namespace Modelos
+{
+    public class RpPeriodCounter
+    {
+        public string Nombre { get; set; }
+        public string FechaFin { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Modelos
+{
+    public class HierarchicalStructure
+    {
+
+
+        public string id { get; set; }
+
+        public string parent { get; set; }
+
+        public string names { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Modelos
+{
+    public class LimiteDias
+    {
+        public LimiteDias() { }
+        public int idLimite { get; set; }
+        public int numeroDias { get; set; }
+        public string descripcion { get; set; }
+
+
+    }
+}
