@@ -22,7 +22,7 @@ namespace Modelos.RegistroIntegrantes
         public int IdCotizacion { get; set; }
         public AseguradoPrincipal AseguradoPrincipal { get; set; }
         public List<PersonaAsegurada> PersonasAseguradas { get; set; } = new List<PersonaAsegurada>();
-        public List<MascotaAsegurada> MascotasAseguradas { get; set; } = new List<MascotaAsegurada>();
+        public List<MascotasAsegurada> MascotasAseguradas { get; set; } = new List<MascotasAsegurada>();
         public string Usuario { get; set; } = "Anonimo";
     }
 
@@ -100,7 +100,7 @@ namespace Modelos.RegistroIntegrantes
         public int IdCotizacion { get; set; }
         public DateTime InicioVigencia { get; set; }
         public DateTime FinVigencia { get; set; }
-        public List<PersonasAsegurada> PersonasAseguradas { get; set; }
+        public List<PersonaAsegurada> PersonasAseguradas { get; set; }
         public List<MascotasAsegurada> MascotasAseguradas { get; set; }
 
 

@@ -32,4 +32,22 @@ namespace Modelos.Autenticacion
     {
         public string token { get; set; }
     }
+
+    public class Payload
+    {
+        public string sub { get; set; }
+        public string email { get; set; }
+        public string name { get; set; }
+        public string phone_number { get; set; }
+        public Address address { get; set; }
+        public long exp { get; set; }
+        public long iat { get; set; }
+    }
+
+    public class Root
+    {
+        public IdToken idToken { get; set; }
+        public AccessToken accessToken { get; set; }
+        public RefreshToken refreshToken { get; set; }
+    }
 }

@@ -5,11 +5,11 @@ namespace Modelos.Wompi
 {
     public class DataTransaccion
     {
-        public Transaction transaction { get; set; }
+        public Datum transaction { get; set; }
     }
     public class RespuestaTransaccion
     {
-        public Data data { get; set; }
+        public Datum data { get; set; }
         public Meta meta { get; set; }
     }
 
@@ -74,6 +74,17 @@ namespace Modelos.Wompi
         public ExtraWompi extra { get; set; }
         public string token { get; set; }
         public int installments { get; set; }
+    }
+
+    public class ExtraWompi
+    {
+        public string bin { get; set; }
+        public string name { get; set; }
+        public string brand { get; set; }
+        public string exp_year { get; set; }
+        public string exp_month { get; set; }
+        public string last_four { get; set; }
+        public string card_holder { get; set; }
     }
 
 }

@@ -5,7 +5,7 @@ namespace Modelos.ServicioRegistraduria
 {
     public class RespuestaRegistraduria
     {
-        public Respuesta Respuesta { get; set; }
+        public Return Respuesta { get; set; }
         public string CodigoRespuesta { get; set; }
         public string DescripcionRespuesta { get; set; }
     }
