@@ -70,7 +70,7 @@ namespace Modelos.RegistroIntegrantes
             if (String.IsNullOrEmpty(NumeroIdentificacion))
                 EstaValido = false;
 
-            if (FechaNacimiento == DateTime.MinValue)
+            if (FechaNacimiento == null || FechaNacimiento == DateTime.MinValue)
                 EstaValido = false;
 
             if (String.IsNullOrEmpty(Celular))

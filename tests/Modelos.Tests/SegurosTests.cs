@@ -57,6 +57,9 @@ namespace Modelos.Tests
                 FechaNacimiento = new DateTime(2010, 1, 1), Celular = "3001234567", Email = "luis@correo.co"
             };
             Assert.False(sinApellido.ObjectValid());
+            sinApellido.Apellido = "Vega";
+            sinApellido.FechaNacimiento = null;
+            Assert.False(sinApellido.ObjectValid());
 
             var respuesta = JsonConvert.DeserializeObject<RespuestaGuardarIntegrantes>(@"{
                 'CodigoRespuesta':'00','IdCotizacion':55,
